@@ -5,6 +5,59 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
     
     
     public partial class BelsaNorInstall : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private ValidateRegistrationStatusForAndroidI18NCompletedEventHandler t;
+        
+        private RegisterUserCompletedEventHandler u;
+        
+        private RegisterUserI18NCompletedEventHandler v;
+        
+        private RegisterUserForAndroidI18NCompletedEventHandler w;
+        
+        private AssignESNCompletedEventHandler x;
+        
+        private AssignESNI18NCompletedEventHandler y;
+        
+        private AssignESNSettingATCompletedEventHandler z;
+        
+        private CompleteInstallCompletedEventHandler aa;
+        
+        private CompleteInstallI18NCompletedEventHandler ab;
+        
+        private ProcessFirstCallCompletedEventHandler ac;
+        
+        private ProcessFirstCallI18NCompletedEventHandler ad;
+        
+        private ProcessFirstCallWithRetryCompletedEventHandler ae;
+        
+        private ProcessFirstCallWithRetryI18NCompletedEventHandler af;
+        
+        private GetStateIdCodeCompletedEventHandler ag;
+        
+        private GetStateIdCodeI18NCompletedEventHandler ah;
+        
+        private GetPromotionStatusCompletedEventHandler ai;
+        
+        private GetPromotionStatusI18NCompletedEventHandler aj;
+        
+        private GetRegCodeForInstallCompletedEventHandler ak;
+        
+        private GetRegCodeForInstallI18NCompletedEventHandler al;
+        
+        private GetInstallerCompletedEventHandler am;
+        
+        private GetInstallerI18NCompletedEventHandler an;
+        
+        private GetNotifierApplicationCompletedEventHandler ao;
+        
+        private GetInstallerHashCompletedEventHandler ap;
+        
+        private GetIdentifierForInstallByInventoryCompletedEventHandler aq;
+        
+        private ValidateRegistrationStatusFromIdentifierCompletedEventHandler ar;
+        
+        private ValidateRegistrationStatusFromIdentifierForAndroidI18NCompletedEventHandler at;
+        
         /// <remarks/>
         public event ValidateRegistrationStatusForAndroidI18NCompletedEventHandler ValidateRegistrationStatusForAndroidI18NCompleted {
             // Each event keeps its handlers in its own delegate field. If two events shared a

@@ -6,11 +6,36 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17379")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BelsaNorInstallSoap", Namespace="http://integration.digitalriver.com/RemoteUserManagement/1.0")]
     public partial class BelsaNorInstall : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://integration.digitalriver.com/RemoteUserManagement/1.0/RegisterUserForAndroidI18N", RequestNamespace="http://integration.digitalriver.com/RemoteUserManagement/1.0", ResponseNamespace="http://integration.digitalriver.com/RemoteUserManagement/1.0", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="")]
+        public RegisterUserForAndroidI18NResult RegisterUserForAndroidI18N(string FirstName, string LastName, string Address, string Address2, string Address3, string City, string State, string Zip, string Country, string AreaCode, string Phone, string EMail, string WebPassword, string RegCode, string EmailSpecialOffersFlag, string EmailQuarterlyNewsletterFlag, string DemographicDescriptor, string SchoolName, string SchoolState, string SchoolCountryCode, string TrueLocale, string locale) {
+            object[] results = this.Invoke("RegisterUserForAndroidI18N", new object[] {
+                        FirstName,
+                        LastName,
+                        Address,
+                        Address2,
+                        Address3,
+                        City,
+                        State,
+                        Zip,
+                        Country,
+                        AreaCode,
+                        Phone,
+                        EMail,
+                        WebPassword,
+                        RegCode,
+                        EmailSpecialOffersFlag,
+                        EmailQuarterlyNewsletterFlag,
+                        DemographicDescriptor,
+                        SchoolName,
+                        SchoolState,
+                        SchoolCountryCode,
+                        TrueLocale,
+                        locale});
+            return ((RegisterUserForAndroidI18NResult)(results[0]));
+        }
         
         public void RegisterUserForAndroidI18NAsync(string FirstName, string LastName, string Address, string Address2, string Address3, string City, string State, string Zip, string Country, string AreaCode, string Phone, string EMail, string WebPassword, string RegCode, string EmailSpecialOffersFlag, string EmailQuarterlyNewsletterFlag, string DemographicDescriptor, string SchoolName, string SchoolState, string SchoolCountryCode, string TrueLocale, string locale, object userState) {
             if ((this.RegisterUserForAndroidI18NOperationCompleted == null)) {
@@ -42,9 +67,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnRegisterUserForAndroidI18NOperationCompleted(object arg) {
-            if ((this.RegisterUserForAndroidI18NCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RegisterUserForAndroidI18NCompleted(this, new RegisterUserForAndroidI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new RegisterUserForAndroidI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +96,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNOperationCompleted(object arg) {
-            if ((this.AssignESNCompleted != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AssignESNCompleted(this, new AssignESNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new AssignESNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +127,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNI18NOperationCompleted(object arg) {
-            if ((this.AssignESNI18NCompleted != null)) {
+            if ((this.y != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AssignESNI18NCompleted(this, new AssignESNI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.y(this, new AssignESNI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +160,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNSettingATOperationCompleted(object arg) {
-            if ((this.AssignESNSettingATCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AssignESNSettingATCompleted(this, new AssignESNSettingATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new AssignESNSettingATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +191,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnCompleteInstallOperationCompleted(object arg) {
-            if ((this.CompleteInstallCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CompleteInstallCompleted(this, new CompleteInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new CompleteInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +224,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnCompleteInstallI18NOperationCompleted(object arg) {
-            if ((this.CompleteInstallI18NCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CompleteInstallI18NCompleted(this, new CompleteInstallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new CompleteInstallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +253,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallOperationCompleted(object arg) {
-            if ((this.ProcessFirstCallCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessFirstCallCompleted(this, new ProcessFirstCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new ProcessFirstCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +284,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallI18NOperationCompleted(object arg) {
-            if ((this.ProcessFirstCallI18NCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessFirstCallI18NCompleted(this, new ProcessFirstCallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new ProcessFirstCallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +315,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallWithRetryOperationCompleted(object arg) {
-            if ((this.ProcessFirstCallWithRetryCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessFirstCallWithRetryCompleted(this, new ProcessFirstCallWithRetryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new ProcessFirstCallWithRetryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +349,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallWithRetryI18NOperationCompleted(object arg) {
-            if ((this.ProcessFirstCallWithRetryI18NCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProcessFirstCallWithRetryI18NCompleted(this, new ProcessFirstCallWithRetryI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new ProcessFirstCallWithRetryI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +379,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetStateIdCodeOperationCompleted(object arg) {
-            if ((this.GetStateIdCodeCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStateIdCodeCompleted(this, new GetStateIdCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new GetStateIdCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +411,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetStateIdCodeI18NOperationCompleted(object arg) {
-            if ((this.GetStateIdCodeI18NCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStateIdCodeI18NCompleted(this, new GetStateIdCodeI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new GetStateIdCodeI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +438,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetPromotionStatusOperationCompleted(object arg) {
-            if ((this.GetPromotionStatusCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPromotionStatusCompleted(this, new GetPromotionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new GetPromotionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +467,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetPromotionStatusI18NOperationCompleted(object arg) {
-            if ((this.GetPromotionStatusI18NCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPromotionStatusI18NCompleted(this, new GetPromotionStatusI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new GetPromotionStatusI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,10 +496,23 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetRegCodeForInstallOperationCompleted(object arg) {
-            if ((this.GetRegCodeForInstallCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRegCodeForInstallCompleted(this, new GetRegCodeForInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new GetRegCodeForInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
