@@ -15,9 +15,14 @@ namespace AMS.Profile
         private readonly string fileName;
 
         /// <summary>
-        /// The document held while a buffer is open; null when every SetValue saves at once.
+        /// The file's document, read on first use and kept for later calls.
         /// </summary>
-        private XmlDocument buffer;
+        private XmlDocument document;
+
+        /// <summary>
+        /// True while a buffer is open, so SetValue leaves the saving to the buffer's Dispose.
+        /// </summary>
+        private bool buffering;
 
         /// <summary>
         /// Stores the file name only; the file is read on the first GetValue or SetValue.
@@ -32,7 +37,7 @@ namespace AMS.Profile
         /// </summary>
         public object GetValue(string section, string entry)
         {
-            XmlElement element = FindEntry(buffer ?? Load(), section, entry);
+            XmlElement element = FindEntry(Document, section, entry);
             return element == null ? null : element.InnerText;
         }
 
@@ -41,8 +46,7 @@ namespace AMS.Profile
         /// </summary>
         public void SetValue(string section, string entry, object value)
         {
-            XmlDocument document = buffer ?? Load();
-            XmlElement element = FindEntry(document, section, entry);
+            XmlElement element = FindEntry(Document, section, entry);
             if (value == null)
             {
                 if (element != null)
@@ -60,7 +64,7 @@ namespace AMS.Profile
                 }
                 element.InnerText = value.ToString();
             }
-            if (buffer == null)
+            if (!buffering)
             {
                 document.Save(fileName);
             }
@@ -71,23 +75,29 @@ namespace AMS.Profile
         /// </summary>
         public IDisposable Buffer()
         {
-            buffer = Load();
+            buffering = true;
             return new SaveOnDispose(this);
         }
 
-        private XmlDocument Load()
+        private XmlDocument Document
         {
-            // Whitespace is kept, so an entry holding only spaces reads back as written.
-            XmlDocument document = new XmlDocument { PreserveWhitespace = true };
-            if (File.Exists(fileName))
+            get
             {
-                document.Load(fileName);
+                if (document == null)
+                {
+                    // Whitespace is kept, so an entry holding only spaces reads back as written.
+                    document = new XmlDocument { PreserveWhitespace = true };
+                    if (File.Exists(fileName))
+                    {
+                        document.Load(fileName);
+                    }
+                    else
+                    {
+                        document.AppendChild(document.CreateElement("profile"));
+                    }
+                }
+                return document;
             }
-            else
-            {
-                document.AppendChild(document.CreateElement("profile"));
-            }
-            return document;
         }
 
         private static XmlElement FindEntry(XmlDocument document, string section, string entry)
@@ -128,11 +138,8 @@ namespace AMS.Profile
 
             public void Dispose()
             {
-                if (profile.buffer != null)
-                {
-                    profile.buffer.Save(profile.fileName);
-                    profile.buffer = null;
-                }
+                profile.buffering = false;
+                profile.Document.Save(profile.fileName);
             }
         }
     }
