@@ -118,7 +118,7 @@ namespace Absolute.Consumer.CalreTec
                     // Opens in append mode, so every run adds another XML declaration to the same
                     // file, and the file is not one well-formed XML document.
                     Writer = new StreamWriter(LogFilePath, true);
-                    Writer.WriteLine("<?xml version=\"1.0\" encoding=\"ISO-8859-1\" ?>");
+                    Writer.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\" ?>");
                 }
 
                 return true;
