@@ -6,224 +6,222 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
     
     public partial class BelsaNorInstall : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private ValidateRegistrationStatusForAndroidI18NCompletedEventHandler t;
+        private ValidateRegistrationStatusForAndroidI18NCompletedEventHandler validateRegistrationStatusForAndroidI18NCompleted;
         
-        private RegisterUserCompletedEventHandler u;
+        private RegisterUserCompletedEventHandler registerUserCompleted;
         
-        private RegisterUserI18NCompletedEventHandler v;
+        private RegisterUserI18NCompletedEventHandler registerUserI18NCompleted;
         
-        private RegisterUserForAndroidI18NCompletedEventHandler w;
+        private RegisterUserForAndroidI18NCompletedEventHandler registerUserForAndroidI18NCompleted;
         
-        private AssignESNCompletedEventHandler x;
+        private AssignESNCompletedEventHandler assignESNCompleted;
         
-        private AssignESNI18NCompletedEventHandler y;
+        private AssignESNI18NCompletedEventHandler assignESNI18NCompleted;
         
-        private AssignESNSettingATCompletedEventHandler z;
+        private AssignESNSettingATCompletedEventHandler assignESNSettingATCompleted;
         
-        private CompleteInstallCompletedEventHandler aa;
+        private CompleteInstallCompletedEventHandler completeInstallCompleted;
         
-        private CompleteInstallI18NCompletedEventHandler ab;
+        private CompleteInstallI18NCompletedEventHandler completeInstallI18NCompleted;
         
-        private ProcessFirstCallCompletedEventHandler ac;
+        private ProcessFirstCallCompletedEventHandler processFirstCallCompleted;
         
-        private ProcessFirstCallI18NCompletedEventHandler ad;
+        private ProcessFirstCallI18NCompletedEventHandler processFirstCallI18NCompleted;
         
-        private ProcessFirstCallWithRetryCompletedEventHandler ae;
+        private ProcessFirstCallWithRetryCompletedEventHandler processFirstCallWithRetryCompleted;
         
-        private ProcessFirstCallWithRetryI18NCompletedEventHandler af;
+        private ProcessFirstCallWithRetryI18NCompletedEventHandler processFirstCallWithRetryI18NCompleted;
         
-        private GetStateIdCodeCompletedEventHandler ag;
+        private GetStateIdCodeCompletedEventHandler getStateIdCodeCompleted;
         
-        private GetStateIdCodeI18NCompletedEventHandler ah;
+        private GetStateIdCodeI18NCompletedEventHandler getStateIdCodeI18NCompleted;
         
-        private GetPromotionStatusCompletedEventHandler ai;
+        private GetPromotionStatusCompletedEventHandler getPromotionStatusCompleted;
         
-        private GetPromotionStatusI18NCompletedEventHandler aj;
+        private GetPromotionStatusI18NCompletedEventHandler getPromotionStatusI18NCompleted;
         
-        private GetRegCodeForInstallCompletedEventHandler ak;
+        private GetRegCodeForInstallCompletedEventHandler getRegCodeForInstallCompleted;
         
-        private GetRegCodeForInstallI18NCompletedEventHandler al;
+        private GetRegCodeForInstallI18NCompletedEventHandler getRegCodeForInstallI18NCompleted;
         
-        private GetInstallerCompletedEventHandler am;
+        private GetInstallerCompletedEventHandler getInstallerCompleted;
         
-        private GetInstallerI18NCompletedEventHandler an;
+        private GetInstallerI18NCompletedEventHandler getInstallerI18NCompleted;
         
-        private GetNotifierApplicationCompletedEventHandler ao;
+        private GetNotifierApplicationCompletedEventHandler getNotifierApplicationCompleted;
         
-        private GetInstallerHashCompletedEventHandler ap;
+        private GetInstallerHashCompletedEventHandler getInstallerHashCompleted;
         
-        private GetIdentifierForInstallByInventoryCompletedEventHandler aq;
+        private GetIdentifierForInstallByInventoryCompletedEventHandler getIdentifierForInstallByInventoryCompleted;
         
-        private ValidateRegistrationStatusFromIdentifierCompletedEventHandler ar;
+        private ValidateRegistrationStatusFromIdentifierCompletedEventHandler validateRegistrationStatusFromIdentifierCompleted;
         
-        private ValidateRegistrationStatusFromIdentifierForAndroidI18NCompletedEventHandler at;
+        private ValidateRegistrationStatusFromIdentifierForAndroidI18NCompletedEventHandler validateRegistrationStatusFromIdentifierForAndroidI18NCompleted;
         
         /// <remarks/>
         public event ValidateRegistrationStatusForAndroidI18NCompletedEventHandler ValidateRegistrationStatusForAndroidI18NCompleted {
             // Each event keeps its handlers in its own delegate field. If two events shared a
             // field, a completion notice for one call would reach the subscribers of another.
             // Adding the same handler twice makes it run twice.
-            add { t += value; }
+            add { validateRegistrationStatusForAndroidI18NCompleted += value; }
             // Removal takes off the last matching occurrence, and removing a handler that was
             // never added leaves the list unchanged. Once the last handler is removed the field is
             // null, so whatever raises the event must check for null first.
-            remove { t -= value; }
+            remove { validateRegistrationStatusForAndroidI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegisterUserCompletedEventHandler RegisterUserCompleted {
             // Handlers are combined in subscription order and run in that order when the call
             // completes.
-            add { u += value; }
+            add { registerUserCompleted += value; }
             // Remove must name the same field as add, or unsubscribing would leave the handler
             // attached while changing another event's list.
-            remove { u -= value; }
+            remove { registerUserCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegisterUserI18NCompletedEventHandler RegisterUserI18NCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { registerUserI18NCompleted += value; }
+            remove { registerUserI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegisterUserForAndroidI18NCompletedEventHandler RegisterUserForAndroidI18NCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { registerUserForAndroidI18NCompleted += value; }
+            remove { registerUserForAndroidI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event AssignESNCompletedEventHandler AssignESNCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { assignESNCompleted += value; }
+            remove { assignESNCompleted -= value; }
         }
         
         /// <remarks/>
         public event AssignESNI18NCompletedEventHandler AssignESNI18NCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { assignESNI18NCompleted += value; }
+            remove { assignESNI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event AssignESNSettingATCompletedEventHandler AssignESNSettingATCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { assignESNSettingATCompleted += value; }
+            remove { assignESNSettingATCompleted -= value; }
         }
         
         /// <remarks/>
         public event CompleteInstallCompletedEventHandler CompleteInstallCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { completeInstallCompleted += value; }
+            remove { completeInstallCompleted -= value; }
         }
         
         /// <remarks/>
         public event CompleteInstallI18NCompletedEventHandler CompleteInstallI18NCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { completeInstallI18NCompleted += value; }
+            remove { completeInstallI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event ProcessFirstCallCompletedEventHandler ProcessFirstCallCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { processFirstCallCompleted += value; }
+            remove { processFirstCallCompleted -= value; }
         }
         
         /// <remarks/>
         public event ProcessFirstCallI18NCompletedEventHandler ProcessFirstCallI18NCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { processFirstCallI18NCompleted += value; }
+            remove { processFirstCallI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event ProcessFirstCallWithRetryCompletedEventHandler ProcessFirstCallWithRetryCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { processFirstCallWithRetryCompleted += value; }
+            remove { processFirstCallWithRetryCompleted -= value; }
         }
         
         /// <remarks/>
         public event ProcessFirstCallWithRetryI18NCompletedEventHandler ProcessFirstCallWithRetryI18NCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { processFirstCallWithRetryI18NCompleted += value; }
+            remove { processFirstCallWithRetryI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetStateIdCodeCompletedEventHandler GetStateIdCodeCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { getStateIdCodeCompleted += value; }
+            remove { getStateIdCodeCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetStateIdCodeI18NCompletedEventHandler GetStateIdCodeI18NCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { getStateIdCodeI18NCompleted += value; }
+            remove { getStateIdCodeI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetPromotionStatusCompletedEventHandler GetPromotionStatusCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getPromotionStatusCompleted += value; }
+            remove { getPromotionStatusCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetPromotionStatusI18NCompletedEventHandler GetPromotionStatusI18NCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { getPromotionStatusI18NCompleted += value; }
+            remove { getPromotionStatusI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetRegCodeForInstallCompletedEventHandler GetRegCodeForInstallCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { getRegCodeForInstallCompleted += value; }
+            remove { getRegCodeForInstallCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetRegCodeForInstallI18NCompletedEventHandler GetRegCodeForInstallI18NCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { getRegCodeForInstallI18NCompleted += value; }
+            remove { getRegCodeForInstallI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInstallerCompletedEventHandler GetInstallerCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { getInstallerCompleted += value; }
+            remove { getInstallerCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInstallerI18NCompletedEventHandler GetInstallerI18NCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { getInstallerI18NCompleted += value; }
+            remove { getInstallerI18NCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetNotifierApplicationCompletedEventHandler GetNotifierApplicationCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getNotifierApplicationCompleted += value; }
+            remove { getNotifierApplicationCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInstallerHashCompletedEventHandler GetInstallerHashCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { getInstallerHashCompleted += value; }
+            remove { getInstallerHashCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetIdentifierForInstallByInventoryCompletedEventHandler GetIdentifierForInstallByInventoryCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { getIdentifierForInstallByInventoryCompleted += value; }
+            remove { getIdentifierForInstallByInventoryCompleted -= value; }
         }
         
         /// <remarks/>
         public event ValidateRegistrationStatusFromIdentifierCompletedEventHandler ValidateRegistrationStatusFromIdentifierCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { validateRegistrationStatusFromIdentifierCompleted += value; }
+            remove { validateRegistrationStatusFromIdentifierCompleted -= value; }
         }
         
         /// <remarks/>
         public event ValidateRegistrationStatusFromIdentifierForAndroidI18NCompletedEventHandler ValidateRegistrationStatusFromIdentifierForAndroidI18NCompleted {
-            // This event pairs with field at. Keep its add and remove on that one field when
-            // editing.
-            add { at += value; }
-            remove { at -= value; }
+            add { validateRegistrationStatusFromIdentifierForAndroidI18NCompleted += value; }
+            remove { validateRegistrationStatusFromIdentifierForAndroidI18NCompleted -= value; }
         }
     }
 }

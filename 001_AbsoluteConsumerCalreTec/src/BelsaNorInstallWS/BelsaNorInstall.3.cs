@@ -67,9 +67,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnRegisterUserForAndroidI18NOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.registerUserForAndroidI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new RegisterUserForAndroidI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerUserForAndroidI18NCompleted(this, new RegisterUserForAndroidI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.assignESNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new AssignESNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.assignESNCompleted(this, new AssignESNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +127,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNI18NOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.assignESNI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new AssignESNI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.assignESNI18NCompleted(this, new AssignESNI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnAssignESNSettingATOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.assignESNSettingATCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new AssignESNSettingATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.assignESNSettingATCompleted(this, new AssignESNSettingATCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnCompleteInstallOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.completeInstallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new CompleteInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.completeInstallCompleted(this, new CompleteInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnCompleteInstallI18NOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.completeInstallI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new CompleteInstallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.completeInstallI18NCompleted(this, new CompleteInstallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.processFirstCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new ProcessFirstCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.processFirstCallCompleted(this, new ProcessFirstCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallI18NOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.processFirstCallI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new ProcessFirstCallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.processFirstCallI18NCompleted(this, new ProcessFirstCallI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallWithRetryOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.processFirstCallWithRetryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new ProcessFirstCallWithRetryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.processFirstCallWithRetryCompleted(this, new ProcessFirstCallWithRetryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnProcessFirstCallWithRetryI18NOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.processFirstCallWithRetryI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new ProcessFirstCallWithRetryI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.processFirstCallWithRetryI18NCompleted(this, new ProcessFirstCallWithRetryI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetStateIdCodeOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.getStateIdCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new GetStateIdCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStateIdCodeCompleted(this, new GetStateIdCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetStateIdCodeI18NOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.getStateIdCodeI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new GetStateIdCodeI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStateIdCodeI18NCompleted(this, new GetStateIdCodeI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +438,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetPromotionStatusOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.getPromotionStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new GetPromotionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPromotionStatusCompleted(this, new GetPromotionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetPromotionStatusI18NOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.getPromotionStatusI18NCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new GetPromotionStatusI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPromotionStatusI18NCompleted(this, new GetPromotionStatusI18NCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace Absolute.Consumer.CalreTec.BelsaNorInstallWS {
         }
         
         private void OnGetRegCodeForInstallOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.getRegCodeForInstallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new GetRegCodeForInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRegCodeForInstallCompleted(this, new GetRegCodeForInstallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
