@@ -44,9 +44,9 @@ namespace Absolute.Consumer.CalreTec
 
             try
             {
-                var to = new Uri(SourceUri);
+                var uri = new Uri(SourceUri);
 
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(SourceUri);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(uri);
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                 // ContentLength comes from the response headers, so it can still be read after
                 // Close; WebClient fetches the body with a second request below.
@@ -55,7 +55,7 @@ namespace Absolute.Consumer.CalreTec
                 long totalDownloadedByte = 0;
                 using (WebClient client = new WebClient())
                 {
-                    using (Stream input = client.OpenRead(new Uri(SourceUri)))
+                    using (Stream input = client.OpenRead(uri))
                     {
                         // FileMode.Create overwrites an existing file at the destination.
                         using (Stream output = new FileStream(DestinationPath, FileMode.Create, FileAccess.Write, FileShare.None))
@@ -73,7 +73,7 @@ namespace Absolute.Consumer.CalreTec
                                 // the bar stays at zero until the dialog closes.
                                 if (totalBytes > 0)
                                 {
-                                    double currentprogress = (double)totalDownloadedByte;
+                                    double currentprogress = totalDownloadedByte;
                                     double currentsize = totalBytes;
                                     // Percent is truncated toward zero, e.g. 4096 of 16384 bytes
                                     // gives 25.
